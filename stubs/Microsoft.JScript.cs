@@ -22,7 +22,8 @@ namespace Microsoft.JScript
                 return System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
                 }
 
-            // A string of white space alone is 0; anything but one decimal number is NaN.
+            // A string of white space alone is 0; one that is not a number as JScript reads it,
+            // which takes Infinity too, is NaN.
             double number;
             if(text.Trim().Length == 0)
                 {
