@@ -9,6 +9,7 @@ public class BeepSequence
     public static object BeepCount;
     public static int BeepIndex;
     public static object DelayMs;
+    public static double SleepMs;
 
     public object Run() 
         {
@@ -50,9 +51,10 @@ public class BeepSequence
             // No pause after the last sound.
             if(BeepIndex < Microsoft.JScript.Convert.ToNumber(BeepCount) - 1)
                 {
-                //  Let the sound finish playing.
-                Thread.Sleep(checked((int)Microsoft.JScript.Convert.CheckIfDoubleIsInteger(
-                    Microsoft.JScript.GlobalObject.parseInt(DelayMs, Microsoft.JScript.Missing.Value))));
+                // Let the sound finish playing; a non-numeric or negative interval gives none.
+                SleepMs = Microsoft.JScript.GlobalObject.parseInt(DelayMs, Microsoft.JScript.Missing.Value);
+                Thread.Sleep(SleepMs > 0 ? checked((int)Microsoft.JScript.Convert.CheckIfDoubleIsInteger(
+                    SleepMs)) : 0);
                 }
             }
 
